@@ -44,7 +44,7 @@ namespace ADODB
 
         public void Open(string ConnectionString, string UserID, string Password, int Options)
         {
-            foreach (string pair in (this.ConnectionString ?? "").Split(';'))
+            foreach (string pair in this.ConnectionString.Split(';'))
             {
                 if (pair.Trim().Length == 0)
                     continue;
@@ -62,9 +62,6 @@ namespace ADODB
 
         public Recordset Execute(string CommandText, out object RecordsAffected, int Options)
         {
-            if (this.server == null)
-                throw new InvalidOperationException("The connection is not open.");
-
             string path = Path.Combine(Path.GetTempPath(), "adodb-server-" + Uri.EscapeDataString(this.server) + ".xml");
             using (FileStream file = ConnectionClass.LockFile(path))
             {
