@@ -62,9 +62,15 @@ namespace PrireRa
                 superc.Open("", "", "", -1);
                 System.Data.OleDb.OleDbDataAdapter superda = new System.Data.OleDb.OleDbDataAdapter();
                 System.Data.DataTable superdt = new System.Data.DataTable("traza", "Bravofen");
-                superda.Fill(superdt, superc.Execute(BravoFenAzure.Query, out object RecordsAffected, -1));
-                superdt.Columns.RemoveAt(0);
-                superc.Close();
+                try
+                {
+                    superda.Fill(superdt, superc.Execute(BravoFenAzure.Query, out object RecordsAffected, -1));
+                    superdt.Columns.RemoveAt(0);
+                }
+                finally
+                {
+                    superc.Close();
+                }
 
                 bool removed = true;
                 while (removed)
@@ -111,7 +117,7 @@ namespace PrireRa
             }
 
             this.GridTraza.Sort(this.GridTraza.Columns["UltimaEjecucion"], ListSortDirection.Descending);
-            this.Label5.Text = Conversions.ToString(this.dt.Rows.Count);
+            this.Label5.Text = Conversions.ToString(this.GridTraza.Rows.Count);
         }
 
         private void Button1_Click(object sender, EventArgs e)
@@ -131,17 +137,23 @@ namespace PrireRa
 
             try
             {
-                superda.Fill(superdt, superc.Execute(Strings.Replace(BravoFenAzure.Query2, "@fecha@", (this.UlimaFecha ?? "").Replace("'", "''"), 1, -1, CompareMethod.Binary), out object missing, -1));
-            }
-            catch (Exception ex)
-            {
-                ProjectData.SetProjectError(ex);
-                superda.Fill(superdt, superc.Execute(Strings.Replace(BravoFenAzure.Query2, "@fecha@", Conversions.ToString(this.Ultimafecha2), 1, -1, CompareMethod.Binary), out object missing, -1));
-                ProjectData.ClearProjectError();
-            }
+                try
+                {
+                    superda.Fill(superdt, superc.Execute(Strings.Replace(BravoFenAzure.Query2, "@fecha@", (this.UlimaFecha ?? "").Replace("'", "''"), 1, -1, CompareMethod.Binary), out object missing, -1));
+                }
+                catch (Exception ex)
+                {
+                    ProjectData.SetProjectError(ex);
+                    superda.Fill(superdt, superc.Execute(Strings.Replace(BravoFenAzure.Query2, "@fecha@", Conversions.ToString(this.Ultimafecha2), 1, -1, CompareMethod.Binary), out object missing, -1));
+                    ProjectData.ClearProjectError();
+                }
 
-            superdt.Columns.RemoveAt(0);
-            superc.Close();
+                superdt.Columns.RemoveAt(0);
+            }
+            finally
+            {
+                superc.Close();
+            }
 
             if (superdt.Rows.Count > 0)
             {
