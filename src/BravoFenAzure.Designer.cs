@@ -15,7 +15,7 @@ namespace PrireRa
     {
         public BravoFenAzure()
         {
-            this.Load += new EventHandler(this.Form1_Load);
+            this.Load += new EventHandler(this.BravoFenAzure_Load);
             this.trazaEjecucion = false;
             this.dt = new DataTable("traza", "Bravofen");
             this.t = new Timer();
@@ -40,7 +40,7 @@ namespace PrireRa
         private Timer t;
         public string UlimaFecha;
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void BravoFenAzure_Load(object sender, EventArgs e)
         {
             this.t.Tick += new EventHandler((_, unusedEventArgs0) => this.Reconsultar());
             this.t.Interval = 3000;
@@ -120,7 +120,7 @@ namespace PrireRa
             this.Label5.Text = Conversions.ToString(this.GridTraza.Rows.Count);
         }
 
-        private void Button1_Click(object sender, EventArgs e)
+        private void Start_Click(object sender, EventArgs e)
         {
             this.t.Enabled = true;
             this.Start.Enabled = false;
@@ -222,7 +222,7 @@ namespace PrireRa
             }
         }
 
-        private void Button3_Click(object sender, EventArgs e)
+        private void parar_Click(object sender, EventArgs e)
         {
             this.t.Enabled = false;
             this.Start.Enabled = true;
@@ -689,7 +689,7 @@ namespace PrireRa
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.Button1_Click;
+                EventHandler value1 = this.Start_Click;
                 Button button = this._Start;
                 if (button != null)
                     button.Click -= value1;
@@ -706,7 +706,7 @@ namespace PrireRa
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.Button3_Click;
+                EventHandler value1 = this.parar_Click;
                 Button button = this._parar;
                 if (button != null)
                     button.Click -= value1;
