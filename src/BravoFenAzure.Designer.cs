@@ -19,7 +19,7 @@ namespace PrireRa
             this.trazaEjecucion = false;
             this.dt = new DataTable("traza", "Bravofen");
             this.t = new Timer();
-            this.UlimaFecha = "";
+            this.UltimaFecha = "";
             this.mover = false;
             this.InitializeComponent();
         }
@@ -38,7 +38,7 @@ namespace PrireRa
         private DateTime Ultimafecha2;
         private DataTable dt;
         private Timer t;
-        public string UlimaFecha;
+        public string UltimaFecha;
 
         private void BravoFenAzure_Load(object sender, EventArgs e)
         {
@@ -95,7 +95,7 @@ namespace PrireRa
 
                 if (superdt.Rows.Count > 0)
                 {
-                    this.UlimaFecha = Strings.Format(RuntimeHelpers.GetObjectValue(superdt.Rows[0]["UltimaEjecucion"]), "MM/dd/yyyy HH:mm:ss.fff");
+                    this.UltimaFecha = Strings.Format(RuntimeHelpers.GetObjectValue(superdt.Rows[0]["UltimaEjecucion"]), "MM/dd/yyyy HH:mm:ss.fff");
                     try
                     {
                         this.Ultimafecha2 = Conversions.ToDate(superdt.Rows[0]["UltimaEjecucion"]);
@@ -139,7 +139,7 @@ namespace PrireRa
             {
                 try
                 {
-                    superda.Fill(superdt, superc.Execute(Strings.Replace(BravoFenAzure.Query2, "@fecha@", (this.UlimaFecha ?? "").Replace("'", "''"), 1, -1, CompareMethod.Binary), out object missing, -1));
+                    superda.Fill(superdt, superc.Execute(Strings.Replace(BravoFenAzure.Query2, "@fecha@", (this.UltimaFecha ?? "").Replace("'", "''"), 1, -1, CompareMethod.Binary), out object missing, -1));
                 }
                 catch (Exception ex)
                 {
@@ -157,7 +157,7 @@ namespace PrireRa
 
             if (superdt.Rows.Count > 0)
             {
-                this.UlimaFecha = Strings.Format(RuntimeHelpers.GetObjectValue(superdt.Rows[0]["UltimaEjecucion"]), "MM/dd/yyyy HH:mm:ss.fff");
+                this.UltimaFecha = Strings.Format(RuntimeHelpers.GetObjectValue(superdt.Rows[0]["UltimaEjecucion"]), "MM/dd/yyyy HH:mm:ss.fff");
                 try
                 {
                     this.Ultimafecha2 = Conversions.ToDate(superdt.Rows[0]["UltimaEjecucion"]);
