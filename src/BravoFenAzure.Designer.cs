@@ -42,7 +42,7 @@ namespace PrireRa
 
         private void BravoFenAzure_Load(object sender, EventArgs e)
         {
-            this.t.Tick += new EventHandler((_, unusedEventArgs0) => this.Reconsultar());
+            this.t.Tick += new EventHandler((_, args) => this.Reconsultar());
             this.t.Interval = 3000;
             Control.CheckForIllegalCrossThreadCalls = false;
             this.GridTraza.Sort(this.GridTraza.Columns["UltimaEjecucion"], ListSortDirection.Descending);
@@ -139,12 +139,12 @@ namespace PrireRa
             {
                 try
                 {
-                    superda.Fill(superdt, superc.Execute(Strings.Replace(BravoFenAzure.Query2, "@fecha@", (this.UltimaFecha ?? "").Replace("'", "''"), 1, -1, CompareMethod.Binary), out object missing, -1));
+                    superda.Fill(superdt, superc.Execute(Strings.Replace(BravoFenAzure.Query2, "@fecha@", (this.UltimaFecha ?? "").Replace("'", "''"), 1, -1, CompareMethod.Binary), out object RecordsAffected, -1));
                 }
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    superda.Fill(superdt, superc.Execute(Strings.Replace(BravoFenAzure.Query2, "@fecha@", Conversions.ToString(this.Ultimafecha2), 1, -1, CompareMethod.Binary), out object missing, -1));
+                    superda.Fill(superdt, superc.Execute(Strings.Replace(BravoFenAzure.Query2, "@fecha@", Conversions.ToString(this.Ultimafecha2), 1, -1, CompareMethod.Binary), out object RecordsAffected, -1));
                     ProjectData.ClearProjectError();
                 }
 
@@ -641,14 +641,14 @@ namespace PrireRa
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.Conectar_Click;
+                EventHandler handler = this.Conectar_Click;
                 Button button = this._Conectar;
                 if (button != null)
-                    button.Click -= value1;
+                    button.Click -= handler;
                 this._Conectar = value;
                 button = this._Conectar;
                 if (button != null)
-                    button.Click += value1;
+                    button.Click += handler;
             }
         }
 
@@ -672,14 +672,14 @@ namespace PrireRa
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.Button2_Click;
+                EventHandler handler = this.Button2_Click;
                 Button button = this._Button2;
                 if (button != null)
-                    button.Click -= value1;
+                    button.Click -= handler;
                 this._Button2 = value;
                 button = this._Button2;
                 if (button != null)
-                    button.Click += value1;
+                    button.Click += handler;
             }
         }
 
@@ -689,14 +689,14 @@ namespace PrireRa
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.Start_Click;
+                EventHandler handler = this.Start_Click;
                 Button button = this._Start;
                 if (button != null)
-                    button.Click -= value1;
+                    button.Click -= handler;
                 this._Start = value;
                 button = this._Start;
                 if (button != null)
-                    button.Click += value1;
+                    button.Click += handler;
             }
         }
 
@@ -706,14 +706,14 @@ namespace PrireRa
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.parar_Click;
+                EventHandler handler = this.parar_Click;
                 Button button = this._parar;
                 if (button != null)
-                    button.Click -= value1;
+                    button.Click -= handler;
                 this._parar = value;
                 button = this._parar;
                 if (button != null)
-                    button.Click += value1;
+                    button.Click += handler;
             }
         }
 
@@ -723,14 +723,14 @@ namespace PrireRa
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.Button4_Click;
+                EventHandler handler = this.Button4_Click;
                 Button button = this._Button4;
                 if (button != null)
-                    button.Click -= value1;
+                    button.Click -= handler;
                 this._Button4 = value;
                 button = this._Button4;
                 if (button != null)
-                    button.Click += value1;
+                    button.Click += handler;
             }
         }
 
@@ -740,26 +740,26 @@ namespace PrireRa
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                PaintEventHandler paintEventHandler = this.Panel1_Paint;
-                MouseEventHandler mouseEventHandler1 = this.Panel1_MouseDown;
-                MouseEventHandler mouseEventHandler2 = this.Panel1_MouseMove;
-                MouseEventHandler mouseEventHandler3 = this.Panel1_MouseUp;
+                PaintEventHandler paintHandler = this.Panel1_Paint;
+                MouseEventHandler mouseDownHandler = this.Panel1_MouseDown;
+                MouseEventHandler mouseMoveHandler = this.Panel1_MouseMove;
+                MouseEventHandler mouseUpHandler = this.Panel1_MouseUp;
                 Panel panel = this._Panel1;
                 if (panel != null)
                 {
-                    panel.Paint -= paintEventHandler;
-                    panel.MouseDown -= mouseEventHandler1;
-                    panel.MouseMove -= mouseEventHandler2;
-                    panel.MouseUp -= mouseEventHandler3;
+                    panel.Paint -= paintHandler;
+                    panel.MouseDown -= mouseDownHandler;
+                    panel.MouseMove -= mouseMoveHandler;
+                    panel.MouseUp -= mouseUpHandler;
                 }
                 this._Panel1 = value;
                 panel = this._Panel1;
                 if (panel != null)
                 {
-                    panel.Paint += paintEventHandler;
-                    panel.MouseDown += mouseEventHandler1;
-                    panel.MouseMove += mouseEventHandler2;
-                    panel.MouseUp += mouseEventHandler3;
+                    panel.Paint += paintHandler;
+                    panel.MouseDown += mouseDownHandler;
+                    panel.MouseMove += mouseMoveHandler;
+                    panel.MouseUp += mouseUpHandler;
                 }
             }
         }
@@ -798,14 +798,14 @@ namespace PrireRa
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = this.Label6_Click;
+                EventHandler handler = this.Label6_Click;
                 Label label = this._Label6;
                 if (label != null)
-                    label.Click -= value1;
+                    label.Click -= handler;
                 this._Label6 = value;
                 label = this._Label6;
                 if (label != null)
-                    label.Click += value1;
+                    label.Click += handler;
             }
         }
         #endregion
