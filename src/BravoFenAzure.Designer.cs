@@ -15,7 +15,7 @@ namespace PrireRa
     {
         public BravoFenAzure()
         {
-            this.Load += new EventHandler(this.BravoFenAzure_Load);
+            this.Load += this.BravoFenAzure_Load;
             this.trazaEjecucion = false;
             this.dt = new DataTable("traza", "Bravofen");
             this.t = new Timer();
@@ -42,7 +42,7 @@ namespace PrireRa
 
         private void BravoFenAzure_Load(object sender, EventArgs e)
         {
-            this.t.Tick += new EventHandler((_, args) => this.Reconsultar());
+            this.t.Tick += (_, args) => this.Reconsultar();
             this.t.Interval = 3000;
             Control.CheckForIllegalCrossThreadCalls = false;
             this.GridTraza.Sort(this.GridTraza.Columns["UltimaEjecucion"], ListSortDirection.Descending);
@@ -95,7 +95,7 @@ namespace PrireRa
 
                 if (superdt.Rows.Count > 0)
                 {
-                    this.UltimaFecha = Strings.Format(RuntimeHelpers.GetObjectValue(superdt.Rows[0]["UltimaEjecucion"]), "MM/dd/yyyy HH:mm:ss.fff");
+                    this.UltimaFecha = Strings.Format(superdt.Rows[0]["UltimaEjecucion"], "MM/dd/yyyy HH:mm:ss.fff");
                     try
                     {
                         this.Ultimafecha2 = Conversions.ToDate(superdt.Rows[0]["UltimaEjecucion"]);
@@ -157,7 +157,7 @@ namespace PrireRa
 
             if (superdt.Rows.Count > 0)
             {
-                this.UltimaFecha = Strings.Format(RuntimeHelpers.GetObjectValue(superdt.Rows[0]["UltimaEjecucion"]), "MM/dd/yyyy HH:mm:ss.fff");
+                this.UltimaFecha = Strings.Format(superdt.Rows[0]["UltimaEjecucion"], "MM/dd/yyyy HH:mm:ss.fff");
                 try
                 {
                     this.Ultimafecha2 = Conversions.ToDate(superdt.Rows[0]["UltimaEjecucion"]);
@@ -180,14 +180,10 @@ namespace PrireRa
                         continue;
 
                     foreach (System.Data.DataColumn DC in superdt.Columns)
-                        DR2[DC.ColumnName] = RuntimeHelpers.GetObjectValue(DR[DC.ColumnName]);
+                        DR2[DC.ColumnName] = DR[DC.ColumnName];
 
-                    object rows = NewLateBinding.LateGet(this.GridTraza.DataSource, null, "Rows", new object[0], null, null, null);
-                    object[] args = { DR2 };
-                    bool[] flags = { true };
-                    NewLateBinding.LateCall(rows, null, "add", args, null, null, flags, true);
-                    if (!flags[0]) continue;
-                    DR2 = (System.Data.DataRow)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(args[0]), typeof(System.Data.DataRow));
+                    NewLateBinding.LateCall(NewLateBinding.LateGet(this.GridTraza.DataSource, null, "Rows", new object[0], null, null, null),
+                        null, "add", new object[] { DR2 }, null, null, null, true);
                 }
                 catch (Exception ex)
                 {
